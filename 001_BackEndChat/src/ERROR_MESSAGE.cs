@@ -1,0 +1,40 @@
+namespace BackEndChat
+{
+	/// <summary>
+	/// Client-facing error codes; each value matches the same-named
+	/// BackEndChat.Message.ERROR_MESSAGE member by number, so renumbering either enum breaks
+	/// conversion between them.
+	/// </summary>
+	public enum ERROR_MESSAGE
+	{
+		UNKNOWN_ERROR = 0,
+		WHISPER_OFFLINE = 1,
+		TOO_MANY_REPORT = 2,
+		NOT_MY_REPORT = 3,
+		INVALID_PARAMETER = 4,
+		CHAT_BAN = 5,
+		DISABLED_CHANNEL = 6,
+		MESSAGE_TOO_LONG = 7,
+		MESSAGE_TOO_SHORT = 8,
+		MESSAGE_FILTERED = 9,
+		MESSAGE_SPAM = 10,
+		NOT_NICKNAME = 11,
+		DISABLED_SERVICE = 12,
+		CHANNEL_FULL = 13,
+		NOT_JOIN_CHANNEL = 14,
+		DUPLICATE_CHANNEL_GROUP = 15,
+		CHANNEL_GROUP_TOO_LONG = 16,
+		CHANNEL_GROUP_TOO_SHORT = 17,
+		CHANNEL_GROUP_FILTERED = 18,
+		DUPLICATE_CHANNEL_NAME = 19,
+		CHANNEL_NAME_TOO_LONG = 20,
+		CHANNEL_NAME_TOO_SHORT = 21,
+		CHANNEL_NAME_FILTERED = 22,
+		INVALID_PASSWORD = 23,
+		PASSWORD_TOO_LONG = 24,
+		CHAT_SERVER_FULL = 25,
+		ALREADY_CREATED_CHANNEL = 26,
+		LIMIT_REPORT_MESSAGE_DAYS = 27,
+		ALREADY_JOIN_CHANNEL = 28
+	}
+}
