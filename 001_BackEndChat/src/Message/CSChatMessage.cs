@@ -158,7 +158,7 @@ namespace BackEndChat.Message
             {
                 hash ^= this.ChannelID.GetHashCode();
             }
-            if (this.Type != CHAT_TYPE.Normal)
+            if (this.Type != CHAT_TYPE.SystemMessage)
             {
                 hash ^= this.Type.GetHashCode();
             }
@@ -204,7 +204,7 @@ namespace BackEndChat.Message
                 output.WriteRawTag(0x18);
                 output.WriteUInt64(this.ChannelID);
             }
-            if (this.Type != CHAT_TYPE.Normal)
+            if (this.Type != CHAT_TYPE.SystemMessage)
             {
                 output.WriteRawTag(0x20);
                 output.WriteEnum((int) this.Type);
@@ -237,7 +237,7 @@ namespace BackEndChat.Message
             {
                 size += 1 + CodedOutputStream.ComputeUInt64Size(this.ChannelID);
             }
-            if (this.Type != CHAT_TYPE.Normal)
+            if (this.Type != CHAT_TYPE.SystemMessage)
             {
                 size += 1 + CodedOutputStream.ComputeEnumSize((int) this.Type);
             }
@@ -270,7 +270,7 @@ namespace BackEndChat.Message
                 {
                     this.ChannelID = other.ChannelID;
                 }
-                if (other.Type != CHAT_TYPE.Normal)
+                if (other.Type != CHAT_TYPE.SystemMessage)
                 {
                     this.Type = other.Type;
                 }

@@ -7,7 +7,7 @@ using System.Linq;
 namespace BackEndChat.Message {
     /// <summary>
     /// Chat line pushed by the server. Proto3 rules apply: an empty string, a zero number,
-    /// CHAT_TYPE.Global or a null Player each counts as unset. Such a field is never written and
+    /// CHAT_TYPE.SystemMessage or a null Player each counts as unset. Such a field is never written and
     /// never overwrites anything on merge.
     /// </summary>
     public sealed class SCChatMessage : pb::IMessage<SCChatMessage>, pb::IBufferMessage {
@@ -110,10 +110,10 @@ namespace BackEndChat.Message {
         /// <summary>Field number for the "Type" field.</summary>
         public const int TypeFieldNumber = 4;
         /// <summary>
-        /// Global is the default. A message with Type Global is sent without field 4 and is read
-        /// back as Global.
+        /// SystemMessage is the default. A message with Type SystemMessage is sent without field 4
+        /// and is read back as SystemMessage.
         /// </summary>
-        private global::BackEndChat.Message.CHAT_TYPE type_ = global::BackEndChat.Message.CHAT_TYPE.Global;
+        private global::BackEndChat.Message.CHAT_TYPE type_ = global::BackEndChat.Message.CHAT_TYPE.SystemMessage;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public global::BackEndChat.Message.CHAT_TYPE Type {
@@ -237,7 +237,7 @@ namespace BackEndChat.Message {
             if (Property.Length != 0) hash ^= Property.GetHashCode();
             if (PropertyValue.Length != 0) hash ^= PropertyValue.GetHashCode();
             if (ChannelID != 0UL) hash ^= ChannelID.GetHashCode();
-            if (Type != global::BackEndChat.Message.CHAT_TYPE.Global) hash ^= Type.GetHashCode();
+            if (Type != global::BackEndChat.Message.CHAT_TYPE.SystemMessage) hash ^= Type.GetHashCode();
             if (player_ != null) hash ^= Player.GetHashCode();
             if (Message.Length != 0) hash ^= Message.GetHashCode();
             if (Language.Length != 0) hash ^= Language.GetHashCode();
@@ -279,7 +279,7 @@ namespace BackEndChat.Message {
                 output.WriteRawTag(24);
                 output.WriteUInt64(ChannelID);
             }
-            if (Type != global::BackEndChat.Message.CHAT_TYPE.Global) {
+            if (Type != global::BackEndChat.Message.CHAT_TYPE.SystemMessage) {
                 output.WriteRawTag(32);
                 // The enum goes out as its int value; a negative value would take 10 bytes.
                 output.WriteEnum((int) Type);
@@ -330,7 +330,7 @@ namespace BackEndChat.Message {
                 // bytes.
                 size += 1 + pb::CodedOutputStream.ComputeUInt64Size(ChannelID);
             }
-            if (Type != global::BackEndChat.Message.CHAT_TYPE.Global) {
+            if (Type != global::BackEndChat.Message.CHAT_TYPE.SystemMessage) {
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
             }
             if (player_ != null) {
@@ -373,8 +373,8 @@ namespace BackEndChat.Message {
             if (other.ChannelID != 0UL) {
                 ChannelID = other.ChannelID;
             }
-            // Type can never be merged back to Global, because Global counts as unset.
-            if (other.Type != global::BackEndChat.Message.CHAT_TYPE.Global) {
+            // Type can never be merged back to SystemMessage, because SystemMessage counts as unset.
+            if (other.Type != global::BackEndChat.Message.CHAT_TYPE.SystemMessage) {
                 Type = other.Type;
             }
             // The incoming Player is merged into the existing one instead of replacing it; one is
