@@ -2,6 +2,7 @@
 // The Unity editor is not rebuilt; EditorGUI draws a row as a line of text on standard output.
 using System;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 
 namespace UnityEditor
@@ -53,9 +54,11 @@ namespace UnityEditor
             AssetFiles.Write(asset, path);
         }
 
+        // Writes again every asset registered in the current project, the current directory.
         public static void SaveAssets()
         {
-            foreach (var entry in AssetFiles.Registered)
+            string project = Path.GetFullPath("Assets") + Path.DirectorySeparatorChar;
+            foreach (var entry in AssetFiles.Registered.Where(entry => entry.Key.StartsWith(project, StringComparison.Ordinal)))
             {
                 AssetFiles.Write(entry.Value, entry.Key);
             }
