@@ -15,6 +15,9 @@ namespace UnityEngine
 
         internal static IEnumerable<KeyValuePair<string, Object>> Registered => registered;
 
+        /// <summary>The assets changed since they were last written, marked by EditorUtility.SetDirty.</summary>
+        internal static readonly HashSet<Object> Dirty = new HashSet<Object>();
+
         internal static void Register(Object asset, string path)
         {
             registered[Path.GetFullPath(path)] = asset;

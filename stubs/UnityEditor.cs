@@ -35,6 +35,12 @@ namespace UnityEditor
         public static void FocusProjectWindow()
         {
         }
+
+        // Marks the asset as changed, so that the next AssetDatabase.SaveAssets writes it.
+        public static void SetDirty(UnityEngine.Object target)
+        {
+            AssetFiles.Dirty.Add(target);
+        }
     }
 
     public static class Selection
@@ -54,13 +60,14 @@ namespace UnityEditor
             AssetFiles.Write(asset, path);
         }
 
-        // Writes again every asset registered in the current project, the current directory.
+        // Writes the changed (dirty) assets registered in the current project, the current directory.
         public static void SaveAssets()
         {
             string project = Path.GetFullPath("Assets") + Path.DirectorySeparatorChar;
-            foreach (var entry in AssetFiles.Registered.Where(entry => entry.Key.StartsWith(project, StringComparison.Ordinal)))
+            foreach (var entry in AssetFiles.Registered.Where(entry => entry.Key.StartsWith(project, StringComparison.Ordinal) && AssetFiles.Dirty.Contains(entry.Value)))
             {
                 AssetFiles.Write(entry.Value, entry.Key);
+                AssetFiles.Dirty.Remove(entry.Value);
             }
         }
     }

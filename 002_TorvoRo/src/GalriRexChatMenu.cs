@@ -27,10 +27,11 @@ namespace TorvoRo
             else
             {
                 // An existing asset is restamped each time the menu opens, so its version follows
-                // the current chat library.
+                // the current chat library. It is marked dirty so that the next save writes it.
                 settings.version = ChatClient.__Version();
                 if (!String.IsNullOrEmpty(ChatClient.__Product()))
                     settings.version = $"{ChatClient.__Product()}.{settings.version}";
+                EditorUtility.SetDirty(settings);
             }
             EditorUtility.FocusProjectWindow();
             Selection.activeObject = settings;

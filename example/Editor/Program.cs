@@ -54,4 +54,6 @@ foreach (FieldInfo field in selected.GetType().GetFields(BindingFlags.Public | B
     }
     ((PropertyDrawer)Activator.CreateInstance(drawerType)).OnGUI(new Rect(), property, new GUIContent(field.Name));
 }
+// The editor writes the changed assets when it quits.
+AssetDatabase.SaveAssets();
 return 0;
