@@ -10,6 +10,7 @@ using System.Net;
 using System.Security.Authentication;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using UnityEngine;
 
 namespace ChatLog {
@@ -96,8 +97,15 @@ namespace ChatLog {
                 cancellation.CancelAfter(TimeSpan.FromSeconds(1));
 
                 // The send is not awaited, and its result and errors are ignored, so logging never
-                // blocks the caller.
-                httpClient.SendAsync(request, cancellation.Token).ConfigureAwait(false);
+                // blocks the caller. When it ends, the request, the response and the cancellation
+                // source with its timer are disposed.
+                httpClient.SendAsync(request, cancellation.Token).ContinueWith(send => {
+                    if (send.Status == TaskStatus.RanToCompletion) {
+                        send.Result.Dispose();
+                    }
+                    request.Dispose();
+                    cancellation.Dispose();
+                });
             }
             catch (Exception) {
             }
