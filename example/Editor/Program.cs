@@ -1,4 +1,4 @@
-// Plays the Unity editor's part for 002_TorvoRo: picks a menu item, then draws the inspector of
+// Plays the Unity editor's part for TorvoRo: picks a menu item, then draws the inspector of
 // the selected object. Run it in a Unity project folder:
 //   dotnet run --project <checkout>/example/Editor -- "GalriRex/Edit Chat Settings"
 using System;
