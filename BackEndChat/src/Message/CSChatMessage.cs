@@ -196,22 +196,22 @@ namespace BackEndChat.Message
             }
             if (this.PropertyValue.Length != 0)
             {
-                output.WriteRawTag(0x12);
+                output.WriteRawTag(18);
                 output.WriteString(this.PropertyValue);
             }
             if (this.ChannelID != 0UL)
             {
-                output.WriteRawTag(0x18);
+                output.WriteRawTag(24);
                 output.WriteUInt64(this.ChannelID);
             }
             if (this.Type != CHAT_TYPE.SystemMessage)
             {
-                output.WriteRawTag(0x20);
+                output.WriteRawTag(32);
                 output.WriteEnum((int) this.Type);
             }
             if (this.Message.Length != 0)
             {
-                output.WriteRawTag(0x2A);
+                output.WriteRawTag(42);
                 output.WriteString(this.Message);
             }
             if (this._unknownFields != null)
@@ -293,24 +293,24 @@ namespace BackEndChat.Message
         [GeneratedCode("protoc", null)]
         void IBufferMessage.InternalMergeFrom(ref ParseContext input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
-                switch (num)
+                switch (tag)
                 {
                     case 10:
                         this.Property = input.ReadString();
                         break;
-                    case 0x12:
+                    case 18:
                         this.PropertyValue = input.ReadString();
                         break;
-                    case 0x18:
+                    case 24:
                         this.ChannelID = input.ReadUInt64();
                         break;
-                    case 0x20:
+                    case 32:
                         this.Type = (CHAT_TYPE) input.ReadEnum();
                         break;
-                    case 0x2A:
+                    case 42:
                         this.Message = input.ReadString();
                         break;
                     default:

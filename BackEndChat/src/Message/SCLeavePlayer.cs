@@ -176,17 +176,17 @@ namespace BackEndChat.Message
             }
             if (this.PropertyValue.Length != 0)
             {
-                output.WriteRawTag(0x12);
+                output.WriteRawTag(18);
                 output.WriteString(this.PropertyValue);
             }
             if (this.ChannelID != 0UL)
             {
-                output.WriteRawTag(0x18);
+                output.WriteRawTag(24);
                 output.WriteUInt64(this.ChannelID);
             }
             if (this.player_ != null)
             {
-                output.WriteRawTag(0x22);
+                output.WriteRawTag(34);
                 output.WriteMessage(this.Player);
             }
             if (this._unknownFields != null)
@@ -264,21 +264,21 @@ namespace BackEndChat.Message
         [GeneratedCode("protoc", null)]
         void IBufferMessage.InternalMergeFrom(ref ParseContext input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
-                switch (num)
+                switch (tag)
                 {
                     case 10:
                         this.Property = input.ReadString();
                         break;
-                    case 0x12:
+                    case 18:
                         this.PropertyValue = input.ReadString();
                         break;
-                    case 0x18:
+                    case 24:
                         this.ChannelID = input.ReadUInt64();
                         break;
-                    case 0x22:
+                    case 34:
                         if (this.player_ == null)
                         {
                             this.Player = new Player();
