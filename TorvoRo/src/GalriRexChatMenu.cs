@@ -18,7 +18,7 @@ namespace TorvoRo
         {
             // Resources.Load finds the asset by name in any Resources folder, so a settings asset
             // outside assetDirectory is still found and no second one is created.
-            settings = (GalriRexChatSettings)Resources.Load($"GalriRexChatSettings", typeof(GalriRexChatSettings));
+            settings = (GalriRexChatSettings)Resources.Load("GalriRexChatSettings", typeof(GalriRexChatSettings));
 
             if (settings == null)
             {
